@@ -597,11 +597,11 @@ namespace IL.Unity.Netcode
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Netcode.NetworkObject.hook_GetNetworkBehaviourOrderIndex>(typeof(global::Unity.Netcode.NetworkObject).GetMethod("GetNetworkBehaviourOrderIndex",  BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(NetworkBehaviour)}, null), value);
+                HookEndpointManager.Modify<On.Unity.Netcode.NetworkObject.hook_GetNetworkBehaviourOrderIndex>(typeof(global::Unity.Netcode.NetworkObject).GetMethod("GetNetworkBehaviourOrderIndex",  BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Unity.Netcode.NetworkBehaviour)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Netcode.NetworkObject.hook_GetNetworkBehaviourOrderIndex>(typeof(global::Unity.Netcode.NetworkObject).GetMethod("GetNetworkBehaviourOrderIndex",  BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(NetworkBehaviour)}, null), value);
+                HookEndpointManager.Unmodify<On.Unity.Netcode.NetworkObject.hook_GetNetworkBehaviourOrderIndex>(typeof(global::Unity.Netcode.NetworkObject).GetMethod("GetNetworkBehaviourOrderIndex",  BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Unity.Netcode.NetworkBehaviour)}, null), value);
             }
         }
         
@@ -751,11 +751,11 @@ namespace IL.Unity.Netcode
         {
             add
             {
-                HookEndpointManager.Modify<On.Unity.Netcode.NetworkObject.hook_OnNetworkBehaviourDestroyed>(typeof(global::Unity.Netcode.NetworkObject).GetMethod("OnNetworkBehaviourDestroyed",  BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(NetworkBehaviour)}, null), value);
+                HookEndpointManager.Modify<On.Unity.Netcode.NetworkObject.hook_OnNetworkBehaviourDestroyed>(typeof(global::Unity.Netcode.NetworkObject).GetMethod("OnNetworkBehaviourDestroyed",  BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Unity.Netcode.NetworkBehaviour)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Unity.Netcode.NetworkObject.hook_OnNetworkBehaviourDestroyed>(typeof(global::Unity.Netcode.NetworkObject).GetMethod("OnNetworkBehaviourDestroyed",  BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(NetworkBehaviour)}, null), value);
+                HookEndpointManager.Unmodify<On.Unity.Netcode.NetworkObject.hook_OnNetworkBehaviourDestroyed>(typeof(global::Unity.Netcode.NetworkObject).GetMethod("OnNetworkBehaviourDestroyed",  BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(global::Unity.Netcode.NetworkBehaviour)}, null), value);
             }
         }
         

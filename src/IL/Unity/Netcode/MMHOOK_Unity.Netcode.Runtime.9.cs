@@ -535,15 +535,14 @@ namespace IL.Unity.Netcode {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator dn {
             add {
-                // The hook type argument here is On.Unity.Netcode.SceneEventData.ad rather than a
-                // hook_ type. The remove accessor below must name the same type and the same
-                // lookup so that both calls address one endpoint.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.Netcode.SceneEventData.ad>(
+                // The remove accessor below must name the same hook type and the same lookup so
+                // that both calls address one endpoint.
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Unity.Netcode.SceneEventData.hook_AddDespawnedInSceneNetworkObjectsFilter>(
                     typeof(global::Unity.Netcode.SceneEventData).GetMethod("<AddDespawnedInSceneNetworkObjects>b__30_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Unity.Netcode.NetworkObject) }, null),
                     value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.Netcode.SceneEventData.ad>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Unity.Netcode.SceneEventData.hook_AddDespawnedInSceneNetworkObjectsFilter>(
                     typeof(global::Unity.Netcode.SceneEventData).GetMethod("<AddDespawnedInSceneNetworkObjects>b__30_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Unity.Netcode.NetworkObject) }, null),
                     value);
             }

@@ -13,20 +13,20 @@ namespace On.Unity.Netcode;
 public static class CreateObjectMessage
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Serialize(ref ValueType self, FastBufferWriter writer, int targetVersion);
+    public delegate void orig_Serialize(ref ValueType self, global::Unity.Netcode.FastBufferWriter writer, int targetVersion);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Serialize(orig_Serialize orig, ref ValueType self, FastBufferWriter writer, int targetVersion);
+    public delegate void hook_Serialize(orig_Serialize orig, ref ValueType self, global::Unity.Netcode.FastBufferWriter writer, int targetVersion);
 
     /// <summary>
     /// The context is passed boxed as ValueType even though the real method takes NetworkContext by
     /// reference, so a hook sees the context as an object.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_Deserialize(ref ValueType self, FastBufferReader reader, ValueType context, int receivedMessageVersion);
+    public delegate bool orig_Deserialize(ref ValueType self, global::Unity.Netcode.FastBufferReader reader, ValueType context, int receivedMessageVersion);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_Deserialize(orig_Deserialize orig, ref ValueType self, FastBufferReader reader, ValueType context, int receivedMessageVersion);
+    public delegate bool hook_Deserialize(orig_Deserialize orig, ref ValueType self, global::Unity.Netcode.FastBufferReader reader, ValueType context, int receivedMessageVersion);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_Handle(ref ValueType self, ValueType context);
@@ -38,18 +38,18 @@ public static class CreateObjectMessage
     {
         // The parameter type list must match the real signature exactly; if it stops matching,
         // GetMethod returns null and the hook cannot attach.
-        add => HookEndpointManager.Add<hook_Serialize>(typeof(global::Unity.Netcode.CreateObjectMessage).GetMethod("Serialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FastBufferWriter), typeof(int) }, null), value);
+        add => HookEndpointManager.Add<hook_Serialize>(typeof(global::Unity.Netcode.CreateObjectMessage).GetMethod("Serialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.FastBufferWriter), typeof(int) }, null), value);
         // Remove looks the method up again with the same types, so it only detaches a delegate
         // that was added through this event.
-        remove => HookEndpointManager.Remove<hook_Serialize>(typeof(global::Unity.Netcode.CreateObjectMessage).GetMethod("Serialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FastBufferWriter), typeof(int) }, null), value);
+        remove => HookEndpointManager.Remove<hook_Serialize>(typeof(global::Unity.Netcode.CreateObjectMessage).GetMethod("Serialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.FastBufferWriter), typeof(int) }, null), value);
     }
 
     public static event hook_Deserialize Deserialize
     {
         // NetworkContext is matched with MakeByRefType because the real method takes it by ref; a
         // plain typeof would find no method.
-        add => HookEndpointManager.Add<hook_Deserialize>(typeof(global::Unity.Netcode.CreateObjectMessage).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FastBufferReader), typeof(NetworkContext).MakeByRefType(), typeof(int) }, null), value);
-        remove => HookEndpointManager.Remove<hook_Deserialize>(typeof(global::Unity.Netcode.CreateObjectMessage).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FastBufferReader), typeof(NetworkContext).MakeByRefType(), typeof(int) }, null), value);
+        add => HookEndpointManager.Add<hook_Deserialize>(typeof(global::Unity.Netcode.CreateObjectMessage).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.FastBufferReader), typeof(NetworkContext).MakeByRefType(), typeof(int) }, null), value);
+        remove => HookEndpointManager.Remove<hook_Deserialize>(typeof(global::Unity.Netcode.CreateObjectMessage).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.FastBufferReader), typeof(NetworkContext).MakeByRefType(), typeof(int) }, null), value);
     }
 
     public static event hook_Handle Handle

@@ -13,24 +13,24 @@ namespace On.Unity.Netcode;
 public static class DestroyObjectMessage
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Serialize(ref ValueType self, FastBufferWriter writer, int targetVersion);
+    public delegate void orig_Serialize(ref ValueType self, global::Unity.Netcode.FastBufferWriter writer, int targetVersion);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Serialize(orig_Serialize orig, ref ValueType self, FastBufferWriter writer, int targetVersion);
+    public delegate void hook_Serialize(orig_Serialize orig, ref ValueType self, global::Unity.Netcode.FastBufferWriter writer, int targetVersion);
 
     /// <summary>
     /// The context arrives boxed as ValueType although the real parameter is a by-ref
     /// NetworkContext.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_Deserialize(ref ValueType self, FastBufferReader reader, ValueType context, int receivedMessageVersion);
+    public delegate bool orig_Deserialize(ref ValueType self, global::Unity.Netcode.FastBufferReader reader, ValueType context, int receivedMessageVersion);
 
     /// <summary>
     /// Returning false from a hook without calling orig reports a failed read and skips the
     /// original code.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_Deserialize(orig_Deserialize orig, ref ValueType self, FastBufferReader reader, ValueType context, int receivedMessageVersion);
+    public delegate bool hook_Deserialize(orig_Deserialize orig, ref ValueType self, global::Unity.Netcode.FastBufferReader reader, ValueType context, int receivedMessageVersion);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_Handle(ref ValueType self, ValueType context);
@@ -45,16 +45,16 @@ public static class DestroyObjectMessage
     {
         // The type array has to match the real Serialize parameters exactly; a mismatch makes
         // GetMethod return null.
-        add => HookEndpointManager.Add<hook_Serialize>(typeof(global::Unity.Netcode.DestroyObjectMessage).GetMethod("Serialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FastBufferWriter), typeof(int) }, null), value);
-        remove => HookEndpointManager.Remove<hook_Serialize>(typeof(global::Unity.Netcode.DestroyObjectMessage).GetMethod("Serialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FastBufferWriter), typeof(int) }, null), value);
+        add => HookEndpointManager.Add<hook_Serialize>(typeof(global::Unity.Netcode.DestroyObjectMessage).GetMethod("Serialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.FastBufferWriter), typeof(int) }, null), value);
+        remove => HookEndpointManager.Remove<hook_Serialize>(typeof(global::Unity.Netcode.DestroyObjectMessage).GetMethod("Serialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.FastBufferWriter), typeof(int) }, null), value);
     }
 
     public static event hook_Deserialize Deserialize
     {
         // NetworkContext is matched by reference through MakeByRefType, the same way the real
         // signature declares it.
-        add => HookEndpointManager.Add<hook_Deserialize>(typeof(global::Unity.Netcode.DestroyObjectMessage).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FastBufferReader), typeof(NetworkContext).MakeByRefType(), typeof(int) }, null), value);
-        remove => HookEndpointManager.Remove<hook_Deserialize>(typeof(global::Unity.Netcode.DestroyObjectMessage).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FastBufferReader), typeof(NetworkContext).MakeByRefType(), typeof(int) }, null), value);
+        add => HookEndpointManager.Add<hook_Deserialize>(typeof(global::Unity.Netcode.DestroyObjectMessage).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.FastBufferReader), typeof(NetworkContext).MakeByRefType(), typeof(int) }, null), value);
+        remove => HookEndpointManager.Remove<hook_Deserialize>(typeof(global::Unity.Netcode.DestroyObjectMessage).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.FastBufferReader), typeof(NetworkContext).MakeByRefType(), typeof(int) }, null), value);
     }
 
     public static event hook_Handle Handle

@@ -13,22 +13,22 @@ namespace On.Unity.Netcode;
 public static class NamedMessage
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Serialize(ref ValueType self, FastBufferWriter writer, int targetVersion);
+    public delegate void orig_Serialize(ref ValueType self, global::Unity.Netcode.FastBufferWriter writer, int targetVersion);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Serialize(orig_Serialize orig, ref ValueType self, FastBufferWriter writer, int targetVersion);
+    public delegate void hook_Serialize(orig_Serialize orig, ref ValueType self, global::Unity.Netcode.FastBufferWriter writer, int targetVersion);
 
     /// <summary>
     /// The context is boxed as ValueType while the real parameter is a by-ref NetworkContext.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_Deserialize(ref ValueType self, FastBufferReader reader, ValueType context, int receivedMessageVersion);
+    public delegate bool orig_Deserialize(ref ValueType self, global::Unity.Netcode.FastBufferReader reader, ValueType context, int receivedMessageVersion);
 
     /// <summary>
     /// Returning false without calling orig marks the read as failed and skips the original code.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_Deserialize(orig_Deserialize orig, ref ValueType self, FastBufferReader reader, ValueType context, int receivedMessageVersion);
+    public delegate bool hook_Deserialize(orig_Deserialize orig, ref ValueType self, global::Unity.Netcode.FastBufferReader reader, ValueType context, int receivedMessageVersion);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_Handle(ref ValueType self, ValueType context);
@@ -43,15 +43,15 @@ public static class NamedMessage
     {
         // The parameter types must match Serialize exactly, or GetMethod returns null and the hook
         // cannot attach.
-        add => HookEndpointManager.Add<hook_Serialize>(typeof(global::Unity.Netcode.NamedMessage).GetMethod("Serialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FastBufferWriter), typeof(int) }, null), value);
-        remove => HookEndpointManager.Remove<hook_Serialize>(typeof(global::Unity.Netcode.NamedMessage).GetMethod("Serialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FastBufferWriter), typeof(int) }, null), value);
+        add => HookEndpointManager.Add<hook_Serialize>(typeof(global::Unity.Netcode.NamedMessage).GetMethod("Serialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.FastBufferWriter), typeof(int) }, null), value);
+        remove => HookEndpointManager.Remove<hook_Serialize>(typeof(global::Unity.Netcode.NamedMessage).GetMethod("Serialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.FastBufferWriter), typeof(int) }, null), value);
     }
 
     public static event hook_Deserialize Deserialize
     {
         // MakeByRefType is required because Deserialize takes NetworkContext by ref.
-        add => HookEndpointManager.Add<hook_Deserialize>(typeof(global::Unity.Netcode.NamedMessage).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FastBufferReader), typeof(NetworkContext).MakeByRefType(), typeof(int) }, null), value);
-        remove => HookEndpointManager.Remove<hook_Deserialize>(typeof(global::Unity.Netcode.NamedMessage).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FastBufferReader), typeof(NetworkContext).MakeByRefType(), typeof(int) }, null), value);
+        add => HookEndpointManager.Add<hook_Deserialize>(typeof(global::Unity.Netcode.NamedMessage).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.FastBufferReader), typeof(NetworkContext).MakeByRefType(), typeof(int) }, null), value);
+        remove => HookEndpointManager.Remove<hook_Deserialize>(typeof(global::Unity.Netcode.NamedMessage).GetMethod("Deserialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.FastBufferReader), typeof(NetworkContext).MakeByRefType(), typeof(int) }, null), value);
     }
 
     public static event hook_Handle Handle

@@ -28,13 +28,13 @@ namespace On.Unity.Netcode
         /// members of the type.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(object self, NetworkManager manager);
+        public delegate void orig_ctor(object self, global::Unity.Netcode.NetworkManager manager);
         /// <summary>
         /// A hook receives orig first, followed by the constructor's own arguments. If the hook
         /// never calls orig, the original constructor body is skipped for that call.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, object self, NetworkManager manager);
+        public delegate void hook_ctor(orig_ctor orig, object self, global::Unity.Netcode.NetworkManager manager);
         /// <summary>
         /// Event <see cref="ctor"/> wraps calls to the original NetworkManagerHooks constructor.
         /// </summary>
@@ -262,13 +262,13 @@ namespace On.Unity.Netcode
         /// delegates it is typed as ValueType.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_OnVerifyCanReceive(object self, ulong senderId, System.Type messageType, FastBufferReader messageContent, ValueType context);
+        public delegate System.Boolean orig_OnVerifyCanReceive(object self, ulong senderId, System.Type messageType, global::Unity.Netcode.FastBufferReader messageContent, ValueType context);
         /// <summary>
         /// Like OnVerifyCanSend, this returns bool, and the hook's return value is what the caller
         /// gets.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate System.Boolean hook_OnVerifyCanReceive(orig_OnVerifyCanReceive orig, object self, ulong senderId, System.Type messageType, FastBufferReader messageContent, ValueType context);
+        public delegate System.Boolean hook_OnVerifyCanReceive(orig_OnVerifyCanReceive orig, object self, ulong senderId, System.Type messageType, global::Unity.Netcode.FastBufferReader messageContent, ValueType context);
         /// <summary>
         /// Event <see cref="OnVerifyCanReceive"/> wraps calls to the original NetworkManagerHooks.OnVerifyCanReceive.
         /// </summary>

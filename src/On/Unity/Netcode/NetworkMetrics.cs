@@ -346,10 +346,10 @@ namespace On.Unity.Netcode
         /// reaches orig.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_TrackNetworkVariableDeltaSent(object self, ulong receiverClientId, NetworkObject networkObject, string variableName, string networkBehaviourName, long bytesCount);
+        public delegate void orig_TrackNetworkVariableDeltaSent(object self, ulong receiverClientId, global::Unity.Netcode.NetworkObject networkObject, string variableName, string networkBehaviourName, long bytesCount);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TrackNetworkVariableDeltaSent(orig_TrackNetworkVariableDeltaSent orig, object self, ulong receiverClientId, NetworkObject networkObject, string variableName, string networkBehaviourName, long bytesCount);
+        public delegate void hook_TrackNetworkVariableDeltaSent(orig_TrackNetworkVariableDeltaSent orig, object self, ulong receiverClientId, global::Unity.Netcode.NetworkObject networkObject, string variableName, string networkBehaviourName, long bytesCount);
 
         public static event hook_TrackNetworkVariableDeltaSent TrackNetworkVariableDeltaSent
         {
@@ -366,10 +366,10 @@ namespace On.Unity.Netcode
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_TrackNetworkVariableDeltaReceived(object self, ulong senderClientId, NetworkObject networkObject, string variableName, string networkBehaviourName, long bytesCount);
+        public delegate void orig_TrackNetworkVariableDeltaReceived(object self, ulong senderClientId, global::Unity.Netcode.NetworkObject networkObject, string variableName, string networkBehaviourName, long bytesCount);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TrackNetworkVariableDeltaReceived(orig_TrackNetworkVariableDeltaReceived orig, object self, ulong senderClientId, NetworkObject networkObject, string variableName, string networkBehaviourName, long bytesCount);
+        public delegate void hook_TrackNetworkVariableDeltaReceived(orig_TrackNetworkVariableDeltaReceived orig, object self, ulong senderClientId, global::Unity.Netcode.NetworkObject networkObject, string variableName, string networkBehaviourName, long bytesCount);
 
         /// <summary>
         /// The layout matches the sent variant, but the id here is the sender's.
@@ -390,10 +390,10 @@ namespace On.Unity.Netcode
         /// This hook receives the NetworkObject whose ownership change is being counted.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_TrackOwnershipChangeSent(object self, ulong receiverClientId, NetworkObject networkObject, long bytesCount);
+        public delegate void orig_TrackOwnershipChangeSent(object self, ulong receiverClientId, global::Unity.Netcode.NetworkObject networkObject, long bytesCount);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TrackOwnershipChangeSent(orig_TrackOwnershipChangeSent orig, object self, ulong receiverClientId, NetworkObject networkObject, long bytesCount);
+        public delegate void hook_TrackOwnershipChangeSent(orig_TrackOwnershipChangeSent orig, object self, ulong receiverClientId, global::Unity.Netcode.NetworkObject networkObject, long bytesCount);
 
         public static event hook_TrackOwnershipChangeSent TrackOwnershipChangeSent
         {
@@ -410,10 +410,10 @@ namespace On.Unity.Netcode
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_TrackOwnershipChangeReceived(object self, ulong senderClientId, NetworkObject networkObject, long bytesCount);
+        public delegate void orig_TrackOwnershipChangeReceived(object self, ulong senderClientId, global::Unity.Netcode.NetworkObject networkObject, long bytesCount);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TrackOwnershipChangeReceived(orig_TrackOwnershipChangeReceived orig, object self, ulong senderClientId, NetworkObject networkObject, long bytesCount);
+        public delegate void hook_TrackOwnershipChangeReceived(orig_TrackOwnershipChangeReceived orig, object self, ulong senderClientId, global::Unity.Netcode.NetworkObject networkObject, long bytesCount);
 
         /// <summary>
         /// This is the received counterpart of the ownership-change event.
@@ -431,10 +431,10 @@ namespace On.Unity.Netcode
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_TrackObjectSpawnSent(object self, ulong receiverClientId, NetworkObject networkObject, long bytesCount);
+        public delegate void orig_TrackObjectSpawnSent(object self, ulong receiverClientId, global::Unity.Netcode.NetworkObject networkObject, long bytesCount);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TrackObjectSpawnSent(orig_TrackObjectSpawnSent orig, object self, ulong receiverClientId, NetworkObject networkObject, long bytesCount);
+        public delegate void hook_TrackObjectSpawnSent(orig_TrackObjectSpawnSent orig, object self, ulong receiverClientId, global::Unity.Netcode.NetworkObject networkObject, long bytesCount);
 
         /// <summary>
         /// This event covers spawns sent to one receiver, with the spawned object and its byte
@@ -453,10 +453,10 @@ namespace On.Unity.Netcode
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_TrackObjectSpawnReceived(object self, ulong senderClientId, NetworkObject networkObject, long bytesCount);
+        public delegate void orig_TrackObjectSpawnReceived(object self, ulong senderClientId, global::Unity.Netcode.NetworkObject networkObject, long bytesCount);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TrackObjectSpawnReceived(orig_TrackObjectSpawnReceived orig, object self, ulong senderClientId, NetworkObject networkObject, long bytesCount);
+        public delegate void hook_TrackObjectSpawnReceived(orig_TrackObjectSpawnReceived orig, object self, ulong senderClientId, global::Unity.Netcode.NetworkObject networkObject, long bytesCount);
 
         /// <summary>
         /// This is the received counterpart of the spawn-sent event.
@@ -474,10 +474,10 @@ namespace On.Unity.Netcode
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_TrackObjectDestroySent(object self, ulong receiverClientId, NetworkObject networkObject, long bytesCount);
+        public delegate void orig_TrackObjectDestroySent(object self, ulong receiverClientId, global::Unity.Netcode.NetworkObject networkObject, long bytesCount);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TrackObjectDestroySent(orig_TrackObjectDestroySent orig, object self, ulong receiverClientId, NetworkObject networkObject, long bytesCount);
+        public delegate void hook_TrackObjectDestroySent(orig_TrackObjectDestroySent orig, object self, ulong receiverClientId, global::Unity.Netcode.NetworkObject networkObject, long bytesCount);
 
         /// <summary>
         /// This event covers destroys sent to one receiver, with the parameter layout shared by the
@@ -496,10 +496,10 @@ namespace On.Unity.Netcode
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_TrackObjectDestroyReceived(object self, ulong senderClientId, NetworkObject networkObject, long bytesCount);
+        public delegate void orig_TrackObjectDestroyReceived(object self, ulong senderClientId, global::Unity.Netcode.NetworkObject networkObject, long bytesCount);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TrackObjectDestroyReceived(orig_TrackObjectDestroyReceived orig, object self, ulong senderClientId, NetworkObject networkObject, long bytesCount);
+        public delegate void hook_TrackObjectDestroyReceived(orig_TrackObjectDestroyReceived orig, object self, ulong senderClientId, global::Unity.Netcode.NetworkObject networkObject, long bytesCount);
 
         /// <summary>
         /// This is the received counterpart of the destroy-sent event.
@@ -521,10 +521,10 @@ namespace On.Unity.Netcode
         /// same name and differs only in its first parameter.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_TrackRpcSent_ulong_NetworkObject_string_string_long(object self, ulong receiverClientId, NetworkObject networkObject, string rpcName, string networkBehaviourName, long bytesCount);
+        public delegate void orig_TrackRpcSent_ulong_NetworkObject_string_string_long(object self, ulong receiverClientId, global::Unity.Netcode.NetworkObject networkObject, string rpcName, string networkBehaviourName, long bytesCount);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TrackRpcSent_ulong_NetworkObject_string_string_long(orig_TrackRpcSent_ulong_NetworkObject_string_string_long orig, object self, ulong receiverClientId, NetworkObject networkObject, string rpcName, string networkBehaviourName, long bytesCount);
+        public delegate void hook_TrackRpcSent_ulong_NetworkObject_string_string_long(orig_TrackRpcSent_ulong_NetworkObject_string_string_long orig, object self, ulong receiverClientId, global::Unity.Netcode.NetworkObject networkObject, string rpcName, string networkBehaviourName, long bytesCount);
 
         /// <summary>
         /// An RPC sent to several receivers goes through the array overload, not through this
@@ -548,10 +548,10 @@ namespace On.Unity.Netcode
         /// those changes.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_TrackRpcSent_UInt64Array_NetworkObject_string_string_long(object self, ulong[] receiverClientIds, NetworkObject networkObject, string rpcName, string networkBehaviourName, long bytesCount);
+        public delegate void orig_TrackRpcSent_UInt64Array_NetworkObject_string_string_long(object self, ulong[] receiverClientIds, global::Unity.Netcode.NetworkObject networkObject, string rpcName, string networkBehaviourName, long bytesCount);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TrackRpcSent_UInt64Array_NetworkObject_string_string_long(orig_TrackRpcSent_UInt64Array_NetworkObject_string_string_long orig, object self, ulong[] receiverClientIds, NetworkObject networkObject, string rpcName, string networkBehaviourName, long bytesCount);
+        public delegate void hook_TrackRpcSent_UInt64Array_NetworkObject_string_string_long(orig_TrackRpcSent_UInt64Array_NetworkObject_string_string_long orig, object self, ulong[] receiverClientIds, global::Unity.Netcode.NetworkObject networkObject, string rpcName, string networkBehaviourName, long bytesCount);
 
         public static event hook_TrackRpcSent_UInt64Array_NetworkObject_string_string_long TrackRpcSent_UInt64Array_NetworkObject_string_string_long
         {
@@ -571,10 +571,10 @@ namespace On.Unity.Netcode
         /// TrackRpcReceived has one overload, so it needs no suffix.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_TrackRpcReceived(object self, ulong senderClientId, NetworkObject networkObject, string rpcName, string networkBehaviourName, long bytesCount);
+        public delegate void orig_TrackRpcReceived(object self, ulong senderClientId, global::Unity.Netcode.NetworkObject networkObject, string rpcName, string networkBehaviourName, long bytesCount);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TrackRpcReceived(orig_TrackRpcReceived orig, object self, ulong senderClientId, NetworkObject networkObject, string rpcName, string networkBehaviourName, long bytesCount);
+        public delegate void hook_TrackRpcReceived(orig_TrackRpcReceived orig, object self, ulong senderClientId, global::Unity.Netcode.NetworkObject networkObject, string rpcName, string networkBehaviourName, long bytesCount);
 
         public static event hook_TrackRpcReceived TrackRpcReceived
         {
@@ -889,10 +889,10 @@ namespace On.Unity.Netcode
         /// its own value must box a value of the type the engine's callers expect.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ValueType orig_GetObjectIdentifier(NetworkObject networkObject);
+        public delegate ValueType orig_GetObjectIdentifier(global::Unity.Netcode.NetworkObject networkObject);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ValueType hook_GetObjectIdentifier(orig_GetObjectIdentifier orig, NetworkObject networkObject);
+        public delegate ValueType hook_GetObjectIdentifier(orig_GetObjectIdentifier orig, global::Unity.Netcode.NetworkObject networkObject);
 
         /// <summary>
         /// This is a static routine taking one NetworkObject, so the hook has no self.
@@ -903,12 +903,12 @@ namespace On.Unity.Netcode
             {
                 // The lookup uses Static, and the single NetworkObject entry in the type array
                 // picks the one-argument form.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetObjectIdentifier>(typeof(global::Unity.Netcode.NetworkMetrics).GetMethod("GetObjectIdentifier", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(NetworkObject) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetObjectIdentifier>(typeof(global::Unity.Netcode.NetworkMetrics).GetMethod("GetObjectIdentifier", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.Netcode.NetworkObject) }, null), value);
             }
             remove
             {
                 // Remove repeats the add lookup exactly, so the same static method is detached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetObjectIdentifier>(typeof(global::Unity.Netcode.NetworkMetrics).GetMethod("GetObjectIdentifier", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(NetworkObject) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetObjectIdentifier>(typeof(global::Unity.Netcode.NetworkMetrics).GetMethod("GetObjectIdentifier", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.Netcode.NetworkObject) }, null), value);
             }
         }
     }

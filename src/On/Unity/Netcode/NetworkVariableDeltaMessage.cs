@@ -27,7 +27,7 @@ namespace On.Unity.Netcode {
           global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, 
           null, 
           new System.Type[] {
-            typeof (FastBufferWriter),
+            typeof (global::Unity.Netcode.FastBufferWriter),
             typeof (int)}, 
           null), 
         (global::System.Delegate)value);
@@ -38,7 +38,7 @@ namespace On.Unity.Netcode {
           global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, 
           null, 
           new System.Type[] {
-            typeof (FastBufferWriter),
+            typeof (global::Unity.Netcode.FastBufferWriter),
             typeof (int)}, 
           null), 
         (global::System.Delegate)value);
@@ -55,7 +55,7 @@ namespace On.Unity.Netcode {
           global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, 
           null, 
           new System.Type[] {
-            typeof (FastBufferReader),
+            typeof (global::Unity.Netcode.FastBufferReader),
             typeof (NetworkContext).MakeByRefType(),
             typeof (int)}, 
           null), 
@@ -66,7 +66,7 @@ namespace On.Unity.Netcode {
           global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, 
           null, 
           new System.Type[] {
-            typeof (FastBufferReader),
+            typeof (global::Unity.Netcode.FastBufferReader),
             typeof (NetworkContext).MakeByRefType(),
             typeof (int)}, 
           null), 
@@ -102,14 +102,14 @@ namespace On.Unity.Netcode {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_Serialize(
       ref ValueType self, 
-      FastBufferWriter writer, 
+      global::Unity.Netcode.FastBufferWriter writer, 
       int targetVersion);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_Serialize(
       On.Unity.Netcode.NetworkVariableDeltaMessage.orig_Serialize orig, 
       ref ValueType self, 
-      FastBufferWriter writer, 
+      global::Unity.Netcode.FastBufferWriter writer, 
       int targetVersion);
 
     /// <summary>
@@ -119,7 +119,7 @@ namespace On.Unity.Netcode {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_Deserialize(
       ref ValueType self, 
-      FastBufferReader reader, 
+      global::Unity.Netcode.FastBufferReader reader, 
       ValueType context, 
       int receivedMessageVersion);
 
@@ -131,7 +131,7 @@ namespace On.Unity.Netcode {
     public delegate bool hook_Deserialize(
       On.Unity.Netcode.NetworkVariableDeltaMessage.orig_Deserialize orig, 
       ref ValueType self, 
-      FastBufferReader reader, 
+      global::Unity.Netcode.FastBufferReader reader, 
       ValueType context, 
       int receivedMessageVersion);
 

@@ -24,7 +24,7 @@ namespace On.Unity.Netcode {
           global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, 
           null, 
           new System.Type[] {
-            typeof (FastBufferWriter),
+            typeof (global::Unity.Netcode.FastBufferWriter),
             typeof (int)}, 
           null), 
         (global::System.Delegate)value);
@@ -35,7 +35,7 @@ namespace On.Unity.Netcode {
           global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, 
           null, 
           new System.Type[] {
-            typeof (FastBufferWriter),
+            typeof (global::Unity.Netcode.FastBufferWriter),
             typeof (int)}, 
           null), 
         (global::System.Delegate)value);
@@ -51,7 +51,7 @@ namespace On.Unity.Netcode {
           global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, 
           null, 
           new System.Type[] {
-            typeof (FastBufferReader),
+            typeof (global::Unity.Netcode.FastBufferReader),
             typeof (NetworkContext).MakeByRefType(),
             typeof (int)}, 
           null), 
@@ -62,7 +62,7 @@ namespace On.Unity.Netcode {
           global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, 
           null, 
           new System.Type[] {
-            typeof (FastBufferReader),
+            typeof (global::Unity.Netcode.FastBufferReader),
             typeof (NetworkContext).MakeByRefType(),
             typeof (int)}, 
           null), 
@@ -97,14 +97,14 @@ namespace On.Unity.Netcode {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_Serialize(
       ref ValueType self, 
-      FastBufferWriter writer, 
+      global::Unity.Netcode.FastBufferWriter writer, 
       int targetVersion);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_Serialize(
       On.Unity.Netcode.ParentSyncMessage.orig_Serialize orig, 
       ref ValueType self, 
-      FastBufferWriter writer, 
+      global::Unity.Netcode.FastBufferWriter writer, 
       int targetVersion);
 
     /// <summary>
@@ -113,7 +113,7 @@ namespace On.Unity.Netcode {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_Deserialize(
       ref ValueType self, 
-      FastBufferReader reader, 
+      global::Unity.Netcode.FastBufferReader reader, 
       ValueType context, 
       int receivedMessageVersion);
 
@@ -124,7 +124,7 @@ namespace On.Unity.Netcode {
     public delegate bool hook_Deserialize(
       On.Unity.Netcode.ParentSyncMessage.orig_Deserialize orig, 
       ref ValueType self, 
-      FastBufferReader reader, 
+      global::Unity.Netcode.FastBufferReader reader, 
       ValueType context, 
       int receivedMessageVersion);
 

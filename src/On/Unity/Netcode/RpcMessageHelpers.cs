@@ -23,9 +23,9 @@ namespace On.Unity.Netcode {
           global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, 
           null, 
           new System.Type[] {
-            typeof (FastBufferWriter).MakeByRefType(),
+            typeof (global::Unity.Netcode.FastBufferWriter).MakeByRefType(),
             typeof (RpcMetadata).MakeByRefType(),
-            typeof (FastBufferWriter).MakeByRefType()}, 
+            typeof (global::Unity.Netcode.FastBufferWriter).MakeByRefType()}, 
           null), 
         (global::System.Delegate)value);
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Unity.Netcode.RpcMessageHelpers.hook_Serialize>(
@@ -34,9 +34,9 @@ namespace On.Unity.Netcode {
           global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, 
           null, 
           new System.Type[] {
-            typeof (FastBufferWriter).MakeByRefType(),
+            typeof (global::Unity.Netcode.FastBufferWriter).MakeByRefType(),
             typeof (RpcMetadata).MakeByRefType(),
-            typeof (FastBufferWriter).MakeByRefType()}, 
+            typeof (global::Unity.Netcode.FastBufferWriter).MakeByRefType()}, 
           null), 
         (global::System.Delegate)value);
     }
@@ -49,10 +49,10 @@ namespace On.Unity.Netcode {
           global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, 
           null, 
           new System.Type[] {
-            typeof (FastBufferReader).MakeByRefType(),
+            typeof (global::Unity.Netcode.FastBufferReader).MakeByRefType(),
             typeof (NetworkContext).MakeByRefType(),
             typeof (RpcMetadata).MakeByRefType(),
-            typeof (FastBufferReader).MakeByRefType()}, 
+            typeof (global::Unity.Netcode.FastBufferReader).MakeByRefType()}, 
           null), 
         (global::System.Delegate)value);
       remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Unity.Netcode.RpcMessageHelpers.hook_Deserialize>(
@@ -61,10 +61,10 @@ namespace On.Unity.Netcode {
           global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, 
           null, 
           new System.Type[] {
-            typeof (FastBufferReader).MakeByRefType(),
+            typeof (global::Unity.Netcode.FastBufferReader).MakeByRefType(),
             typeof (NetworkContext).MakeByRefType(),
             typeof (RpcMetadata).MakeByRefType(),
-            typeof (FastBufferReader).MakeByRefType()}, 
+            typeof (global::Unity.Netcode.FastBufferReader).MakeByRefType()}, 
           null), 
         (global::System.Delegate)value);
     }
@@ -79,7 +79,7 @@ namespace On.Unity.Netcode {
           new System.Type[] {
             typeof (NetworkContext).MakeByRefType(),
             typeof (RpcMetadata).MakeByRefType(),
-            typeof (FastBufferReader).MakeByRefType(),
+            typeof (global::Unity.Netcode.FastBufferReader).MakeByRefType(),
             typeof (__RpcParams).MakeByRefType()}, 
           null), 
         (global::System.Delegate)value);
@@ -91,7 +91,7 @@ namespace On.Unity.Netcode {
           new System.Type[] {
             typeof (NetworkContext).MakeByRefType(),
             typeof (RpcMetadata).MakeByRefType(),
-            typeof (FastBufferReader).MakeByRefType(),
+            typeof (global::Unity.Netcode.FastBufferReader).MakeByRefType(),
             typeof (__RpcParams).MakeByRefType()}, 
           null), 
         (global::System.Delegate)value);
@@ -103,16 +103,16 @@ namespace On.Unity.Netcode {
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_Serialize(
-      ref FastBufferWriter writer, 
+      ref global::Unity.Netcode.FastBufferWriter writer, 
       ValueType metadata, 
-      ref FastBufferWriter payload);
+      ref global::Unity.Netcode.FastBufferWriter payload);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_Serialize(
       On.Unity.Netcode.RpcMessageHelpers.orig_Serialize orig, 
-      ref FastBufferWriter writer, 
+      ref global::Unity.Netcode.FastBufferWriter writer, 
       ValueType metadata, 
-      ref FastBufferWriter payload);
+      ref global::Unity.Netcode.FastBufferWriter payload);
 
     /// <summary>
     /// The bool result goes back to the caller; a handler that skips orig must return its own
@@ -120,18 +120,18 @@ namespace On.Unity.Netcode {
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_Deserialize(
-      ref FastBufferReader reader, 
+      ref global::Unity.Netcode.FastBufferReader reader, 
       ValueType context, 
       ValueType metadata, 
-      ref FastBufferReader payload);
+      ref global::Unity.Netcode.FastBufferReader payload);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool hook_Deserialize(
       On.Unity.Netcode.RpcMessageHelpers.orig_Deserialize orig, 
-      ref FastBufferReader reader, 
+      ref global::Unity.Netcode.FastBufferReader reader, 
       ValueType context, 
       ValueType metadata, 
-      ref FastBufferReader payload);
+      ref global::Unity.Netcode.FastBufferReader payload);
 
     /// <summary>
     /// rpcParams is by reference, so changes a handler makes before calling orig reach the
@@ -141,7 +141,7 @@ namespace On.Unity.Netcode {
     public delegate void orig_Handle(
       ValueType context, 
       ValueType metadata, 
-      ref FastBufferReader payload, 
+      ref global::Unity.Netcode.FastBufferReader payload, 
       ref __RpcParams rpcParams);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -149,7 +149,7 @@ namespace On.Unity.Netcode {
       On.Unity.Netcode.RpcMessageHelpers.orig_Handle orig, 
       ValueType context, 
       ValueType metadata, 
-      ref FastBufferReader payload, 
+      ref global::Unity.Netcode.FastBufferReader payload, 
       ref __RpcParams rpcParams);
   }
 }

@@ -52,10 +52,10 @@ namespace On.Unity.Netcode
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Read(object self, FastBufferReader reader, ref ulong value);
+        public delegate void orig_Read(object self, global::Unity.Netcode.FastBufferReader reader, ref ulong value);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Read(orig_Read orig, object self, FastBufferReader reader, ref ulong value);
+        public delegate void hook_Read(orig_Read orig, object self, global::Unity.Netcode.FastBufferReader reader, ref ulong value);
 
         /// <summary>
         /// Read fills value through a reference, so a hook can change the decoded number after
@@ -65,11 +65,11 @@ namespace On.Unity.Netcode
         {
             add
             {
-                HookEndpointManager.Add<hook_Read>(typeof(global::Unity.Netcode.UlongSerializer).GetMethod("Read", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(FastBufferReader), typeof(ulong).MakeByRefType() },null), value);
+                HookEndpointManager.Add<hook_Read>(typeof(global::Unity.Netcode.UlongSerializer).GetMethod("Read", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.FastBufferReader), typeof(ulong).MakeByRefType() },null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Read>(typeof(global::Unity.Netcode.UlongSerializer).GetMethod("Read", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(FastBufferReader), typeof(ulong).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_Read>(typeof(global::Unity.Netcode.UlongSerializer).GetMethod("Read", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.FastBufferReader), typeof(ulong).MakeByRefType() }, null), value);
             }
         }
 
@@ -102,10 +102,10 @@ namespace On.Unity.Netcode
         /// whether or not orig is called.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_INetworkVariableSerializer_ReadWithAllocator(object self, FastBufferReader reader, out ulong value, Allocator allocator);
+        public delegate void orig_INetworkVariableSerializer_ReadWithAllocator(object self, global::Unity.Netcode.FastBufferReader reader, out ulong value, Allocator allocator);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_INetworkVariableSerializer_ReadWithAllocator(orig_INetworkVariableSerializer_ReadWithAllocator orig, object self, FastBufferReader reader, out ulong value, Allocator allocator);
+        public delegate void hook_INetworkVariableSerializer_ReadWithAllocator(orig_INetworkVariableSerializer_ReadWithAllocator orig, object self, global::Unity.Netcode.FastBufferReader reader, out ulong value, Allocator allocator);
 
         public static event hook_INetworkVariableSerializer_ReadWithAllocator INetworkVariableSerializer_ReadWithAllocator
         {
@@ -113,20 +113,20 @@ namespace On.Unity.Netcode
             {
                 // The lookup uses ulong by reference, which is also the reflected type of an out
                 // parameter, so the declaration and the lookup agree.
-                HookEndpointManager.Add<hook_INetworkVariableSerializer_ReadWithAllocator>(typeof(global::Unity.Netcode.UlongSerializer).GetMethod("Unity.Netcode.INetworkVariableSerializer<System.UInt64>.ReadWithAllocator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(FastBufferReader), typeof(ulong).MakeByRefType(), typeof(Allocator) }, null), value);
+                HookEndpointManager.Add<hook_INetworkVariableSerializer_ReadWithAllocator>(typeof(global::Unity.Netcode.UlongSerializer).GetMethod("Unity.Netcode.INetworkVariableSerializer<System.UInt64>.ReadWithAllocator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.FastBufferReader), typeof(ulong).MakeByRefType(), typeof(Allocator) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_INetworkVariableSerializer_ReadWithAllocator>(typeof(global::Unity.Netcode.UlongSerializer).GetMethod("Unity.Netcode.INetworkVariableSerializer<System.UInt64>.ReadWithAllocator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(FastBufferReader), typeof(ulong).MakeByRefType(), typeof(Allocator) }, null), value);
+                HookEndpointManager.Remove<hook_INetworkVariableSerializer_ReadWithAllocator>(typeof(global::Unity.Netcode.UlongSerializer).GetMethod("Unity.Netcode.INetworkVariableSerializer<System.UInt64>.ReadWithAllocator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.FastBufferReader), typeof(ulong).MakeByRefType(), typeof(Allocator) }, null), value);
             }
         }
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Write(object self, FastBufferWriter writer, ref ulong value);
+        public delegate void orig_Write(object self, global::Unity.Netcode.FastBufferWriter writer, ref ulong value);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Write(orig_Write orig, object self, FastBufferWriter writer, ref ulong value);
+        public delegate void hook_Write(orig_Write orig, object self, global::Unity.Netcode.FastBufferWriter writer, ref ulong value);
 
         /// <summary>
         /// Write takes the value by reference. A hook can pass a different number to orig to change
@@ -136,11 +136,11 @@ namespace On.Unity.Netcode
         {
             add
             {
-                HookEndpointManager.Add<hook_Write>(typeof(global::Unity.Netcode.UlongSerializer).GetMethod("Write", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(FastBufferWriter), typeof(ulong).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_Write>(typeof(global::Unity.Netcode.UlongSerializer).GetMethod("Write", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.FastBufferWriter), typeof(ulong).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Write>(typeof(global::Unity.Netcode.UlongSerializer).GetMethod("Write", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(FastBufferWriter), typeof(ulong).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_Write>(typeof(global::Unity.Netcode.UlongSerializer).GetMethod("Write", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.FastBufferWriter), typeof(ulong).MakeByRefType() }, null), value);
             }
         }
 
