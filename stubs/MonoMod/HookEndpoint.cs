@@ -86,39 +86,17 @@ namespace MonoMod.RuntimeDetour.HookGen
             return chain;
         }
 
-        private Func<object[], object> Link(Delegate hook, Func<object[], object> next)
+        private static Func<object[], object> Link(Delegate hook, Func<object[], object> next)
         {
-            Type[] targetTypes = TargetTypes(Method);
-            Type returnType = ReturnType(Method);
             MethodInfo invoke = hook.GetType().GetMethod("Invoke");
-            Type[] hookTypes = invoke.GetParameters().Skip(1).Select(p => p.ParameterType).ToArray();
-            Type origType = invoke.GetParameters()[0].ParameterType;
-            Delegate orig = BoxedCall.CreateDelegate(origType, origArgs => Pass(origArgs, hookTypes, invoke.ReturnType, targetTypes, next));
-            return args => Pass(args, targetTypes, returnType, hookTypes, hookArgs =>
+            Delegate orig = BoxedCall.CreateDelegate(invoke.GetParameters()[0].ParameterType, next);
+            return args =>
             {
-                object[] withOrig = hookArgs.Prepend(orig).ToArray();
+                object[] withOrig = args.Prepend(orig).ToArray();
                 object result = BoxedCall.Invoke(invoke, hook, withOrig);
-                Array.Copy(withOrig, 1, hookArgs, 0, hookArgs.Length);
+                Array.Copy(withOrig, 1, args, 0, args.Length);
                 return result;
-            });
-        }
-
-        /// <summary>
-        /// Calls next with args converted from one signature to another, then writes the by-ref
-        /// arguments and the result back in the caller's types.
-        /// </summary>
-        private static object Pass(object[] args, Type[] fromTypes, Type fromReturn, Type[] toTypes, Func<object[], object> next)
-        {
-            object[] passed = new object[args.Length];
-            for (int i = 0; i < args.Length; i++)
-                passed[i] = BoxedCall.Fit(args[i], toTypes[i]);
-            object result = next(passed);
-            for (int i = 0; i < args.Length; i++)
-            {
-                if (fromTypes[i].IsByRef && toTypes[i].IsByRef)
-                    args[i] = BoxedCall.Fit(passed[i], fromTypes[i]);
-            }
-            return BoxedCall.Fit(result, fromReturn);
+            };
         }
     }
 }

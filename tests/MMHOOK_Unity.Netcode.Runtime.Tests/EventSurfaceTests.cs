@@ -26,7 +26,7 @@ namespace MMHOOK_Unity.Netcode.Runtime.Tests
             Assembly host = typeof(Unity.Netcode.BitCounter).Assembly;
             List<string> failures = new List<string>();
             int walked = 0, refused = 0;
-            foreach (Type type in hooks.GetTypes().Where(t => t.Namespace != null && (t.Namespace.StartsWith("On.") || t.Namespace.StartsWith("IL."))))
+            foreach (Type type in hooks.GetTypes().Where(t => t.Namespace?.Split('.')[0] is "On" or "IL"))
             {
                 foreach (EventInfo e in type.GetEvents(BindingFlags.Public | BindingFlags.Static))
                 {

@@ -48,5 +48,42 @@ namespace MMHOOK_Unity.Netcode.Runtime.Tests
             Assert.Equal(40, afterOtherInstance);
             Assert.Equal(3, BitCounter.GetUsedBitCount(5u));
         }
+
+        [Fact]
+        public void WhatTheHookWritesToAnOutArgumentReachesTheCaller()
+        {
+            On.Unity.Netcode.ByteUnpacker.hook_ReadValuePacked_FastBufferReader_refInt32 hook = (orig, reader, out value) =>
+            {
+                orig(reader, out value);
+                value += 42;
+            };
+
+            On.Unity.Netcode.ByteUnpacker.ReadValuePacked_FastBufferReader_refInt32 += hook;
+            ByteUnpacker.ReadValuePacked(default(FastBufferReader), out int read);
+            On.Unity.Netcode.ByteUnpacker.ReadValuePacked_FastBufferReader_refInt32 -= hook;
+
+            Assert.Equal(42, read);
+        }
+
+        [Fact]
+        public void HookTakesAnEnumAsItsUnderlyingInteger()
+        {
+            byte innerSaw = 0, outerSaw = 0;
+            On.Unity.Netcode.NetworkLog.hook_LogServer inner = (orig, message, logType) => innerSaw = logType;
+            On.Unity.Netcode.NetworkLog.hook_LogServer outer = (orig, message, logType) =>
+            {
+                outerSaw = logType;
+                orig(message, (byte)(logType + 1));
+            };
+
+            On.Unity.Netcode.NetworkLog.LogServer += inner;
+            On.Unity.Netcode.NetworkLog.LogServer += outer;
+            NetworkLog.LogServer("message", (NetworkLog.LogType)2);
+            On.Unity.Netcode.NetworkLog.LogServer -= outer;
+            On.Unity.Netcode.NetworkLog.LogServer -= inner;
+
+            Assert.Equal(2, outerSaw);
+            Assert.Equal(3, innerSaw);
+        }
     }
 }

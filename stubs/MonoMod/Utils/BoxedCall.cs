@@ -34,21 +34,10 @@ namespace MonoMod.Utils
             return hookType.IsAssignableFrom(targetType) || targetType.IsEnum && hookType == Enum.GetUnderlyingType(targetType);
         }
 
-        /// <summary>A boxed value as the given type takes it: enums and their integers convert.</summary>
-        public static object Fit(object value, Type type)
-        {
-            if (type.IsByRef)
-                type = type.GetElementType();
-            if (value == null || type == typeof(void) || type.IsInstanceOfType(value))
-                return value;
-            if (type.IsEnum)
-                return Enum.ToObject(type, value);
-            if (value is Enum)
-                return Convert.ChangeType(value, type);
-            return value;
-        }
-
-        /// <summary>Invokes by reflection; by-ref arguments are written back to args.</summary>
+        /// <summary>
+        /// Invokes by reflection; by-ref arguments are written back to args. Reflection takes an
+        /// enum for its underlying integer and the other way round.
+        /// </summary>
         public static object Invoke(MethodInfo method, object target, object[] args)
         {
             return method.Invoke(target, BindingFlags.DoNotWrapExceptions, null, args, null);
