@@ -155,12 +155,12 @@ namespace On.Unity.Netcode
         /// own.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Deserialize(ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, global::System.ValueType context, int receivedMessageVersion);
+        public delegate bool orig_Deserialize(ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, ref global::System.ValueType context, int receivedMessageVersion);
         /// <summary>
         /// The hook's return value becomes the result of the hooked Deserialize.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Deserialize(orig_Deserialize orig, ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, global::System.ValueType context, int receivedMessageVersion);
+        public delegate bool hook_Deserialize(orig_Deserialize orig, ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, ref global::System.ValueType context, int receivedMessageVersion);
         /// <summary>
         /// Wrapper hook for ServerLogMessage.Deserialize.
         /// </summary>
@@ -193,12 +193,12 @@ namespace On.Unity.Netcode
         /// This is the original Handle as seen by hooks. The context parameter comes after self.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Handle(ref global::System.ValueType self, global::System.ValueType context);
+        public delegate void orig_Handle(ref global::System.ValueType self, ref global::System.ValueType context);
         /// <summary>
         /// A handler that does not call orig stops the original Handle from running.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Handle(orig_Handle orig, ref global::System.ValueType self, global::System.ValueType context);
+        public delegate void hook_Handle(orig_Handle orig, ref global::System.ValueType self, ref global::System.ValueType context);
         /// <summary>
         /// Wrapper hook for ServerLogMessage.Handle.
         /// </summary>
@@ -357,12 +357,12 @@ namespace On.Unity.Netcode
         /// The bool result of Deserialize flows back through the hook chain.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Deserialize(ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, global::System.ValueType context, int receivedMessageVersion);
+        public delegate bool orig_Deserialize(ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, ref global::System.ValueType context, int receivedMessageVersion);
         /// <summary>
         /// A hook must return a bool, either the one from orig or its own.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Deserialize(orig_Deserialize orig, ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, global::System.ValueType context, int receivedMessageVersion);
+        public delegate bool hook_Deserialize(orig_Deserialize orig, ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, ref global::System.ValueType context, int receivedMessageVersion);
         /// <summary>
         /// Wrapper hook for TimeSyncMessage.Deserialize.
         /// </summary>
@@ -394,12 +394,12 @@ namespace On.Unity.Netcode
         /// This is the original Handle as seen by hooks.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Handle(ref global::System.ValueType self, global::System.ValueType context);
+        public delegate void orig_Handle(ref global::System.ValueType self, ref global::System.ValueType context);
         /// <summary>
         /// Not calling orig skips the original Handle.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Handle(orig_Handle orig, ref global::System.ValueType self, global::System.ValueType context);
+        public delegate void hook_Handle(orig_Handle orig, ref global::System.ValueType self, ref global::System.ValueType context);
         /// <summary>
         /// Wrapper hook for TimeSyncMessage.Handle.
         /// </summary>
@@ -553,12 +553,12 @@ namespace On.Unity.Netcode
         /// Deserialize returns a bool that the hook passes on or replaces.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Deserialize(ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, global::System.ValueType context, int receivedMessageVersion);
+        public delegate bool orig_Deserialize(ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, ref global::System.ValueType context, int receivedMessageVersion);
         /// <summary>
         /// A hook must return a bool.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Deserialize(orig_Deserialize orig, ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, global::System.ValueType context, int receivedMessageVersion);
+        public delegate bool hook_Deserialize(orig_Deserialize orig, ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, ref global::System.ValueType context, int receivedMessageVersion);
         /// <summary>
         /// Wrapper hook for UnnamedMessage.Deserialize.
         /// </summary>
@@ -590,12 +590,12 @@ namespace On.Unity.Netcode
         /// This is the original Handle as seen by hooks.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Handle(ref global::System.ValueType self, global::System.ValueType context);
+        public delegate void orig_Handle(ref global::System.ValueType self, ref global::System.ValueType context);
         /// <summary>
         /// Skipping orig stops the original Handle from running.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Handle(orig_Handle orig, ref global::System.ValueType self, global::System.ValueType context);
+        public delegate void hook_Handle(orig_Handle orig, ref global::System.ValueType self, ref global::System.ValueType context);
         /// <summary>
         /// Wrapper hook for UnnamedMessage.Handle.
         /// </summary>

@@ -19,20 +19,20 @@ public static class CreateObjectMessage
     public delegate void hook_Serialize(orig_Serialize orig, ref ValueType self, global::Unity.Netcode.FastBufferWriter writer, int targetVersion);
 
     /// <summary>
-    /// The context is passed boxed as ValueType even though the real method takes NetworkContext by
+    /// The context is passed by reference as ValueType, as the real method takes NetworkContext by
     /// reference, so a hook sees the context as an object.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_Deserialize(ref ValueType self, global::Unity.Netcode.FastBufferReader reader, ValueType context, int receivedMessageVersion);
+    public delegate bool orig_Deserialize(ref ValueType self, global::Unity.Netcode.FastBufferReader reader, ref ValueType context, int receivedMessageVersion);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_Deserialize(orig_Deserialize orig, ref ValueType self, global::Unity.Netcode.FastBufferReader reader, ValueType context, int receivedMessageVersion);
+    public delegate bool hook_Deserialize(orig_Deserialize orig, ref ValueType self, global::Unity.Netcode.FastBufferReader reader, ref ValueType context, int receivedMessageVersion);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Handle(ref ValueType self, ValueType context);
+    public delegate void orig_Handle(ref ValueType self, ref ValueType context);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Handle(orig_Handle orig, ref ValueType self, ValueType context);
+    public delegate void hook_Handle(orig_Handle orig, ref ValueType self, ref ValueType context);
 
     public static event hook_Serialize Serialize
     {

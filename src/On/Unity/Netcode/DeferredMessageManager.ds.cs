@@ -34,7 +34,7 @@ namespace On.Unity.Netcode {
             // The last parameter is passed by reference, which is why MakeByRefType is used. A
             // plain NetworkContext entry would not match and GetMethod would return null. In
             // hook_DeferMessage the TriggerType enum appears as int and the struct context appears
-            // boxed as ValueType.
+            // as a ValueType passed by reference.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DeferMessage>(
                 typeof(global::Unity.Netcode.DeferredMessageManager)
                 .GetMethod("DeferMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Unity.Netcode.IDeferredNetworkMessageManager.TriggerType), typeof(ulong), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.NetworkContext).MakeByRefType()}, null)!,
@@ -131,7 +131,7 @@ namespace On.Unity.Netcode {
         /// hook_ Delegate for Unity.Netcode.DeferredMessageManager.DeferMessage, use with on_ and On.-style on orig_.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DeferMessage(orig_DeferMessage orig, object self, int trigger, ulong key, global::Unity.Netcode.FastBufferReader reader, System.ValueType context);
+        public delegate void hook_DeferMessage(orig_DeferMessage orig, object self, int trigger, ulong key, global::Unity.Netcode.FastBufferReader reader, ref System.ValueType context);
 
         /// <summary>
         /// hook_ Delegate for Unity.Netcode.DeferredMessageManager.CleanupStaleTriggers, use with on_ and On.-style on orig_.
@@ -167,7 +167,7 @@ namespace On.Unity.Netcode {
         /// orig_ Delegate for Unity.Netcode.DeferredMessageManager.DeferMessage, use with hook_.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DeferMessage(object self, int trigger, ulong key, global::Unity.Netcode.FastBufferReader reader, System.ValueType context);
+        public delegate void orig_DeferMessage(object self, int trigger, ulong key, global::Unity.Netcode.FastBufferReader reader, ref System.ValueType context);
 
         /// <summary>
         /// orig_ Delegate for Unity.Netcode.DeferredMessageManager.CleanupStaleTriggers, use with hook_.

@@ -19,27 +19,27 @@ public static class DestroyObjectMessage
     public delegate void hook_Serialize(orig_Serialize orig, ref ValueType self, global::Unity.Netcode.FastBufferWriter writer, int targetVersion);
 
     /// <summary>
-    /// The context arrives boxed as ValueType although the real parameter is a by-ref
+    /// The context arrives by reference as ValueType, as the real parameter is a by-ref
     /// NetworkContext.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_Deserialize(ref ValueType self, global::Unity.Netcode.FastBufferReader reader, ValueType context, int receivedMessageVersion);
+    public delegate bool orig_Deserialize(ref ValueType self, global::Unity.Netcode.FastBufferReader reader, ref ValueType context, int receivedMessageVersion);
 
     /// <summary>
     /// Returning false from a hook without calling orig reports a failed read and skips the
     /// original code.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_Deserialize(orig_Deserialize orig, ref ValueType self, global::Unity.Netcode.FastBufferReader reader, ValueType context, int receivedMessageVersion);
+    public delegate bool hook_Deserialize(orig_Deserialize orig, ref ValueType self, global::Unity.Netcode.FastBufferReader reader, ref ValueType context, int receivedMessageVersion);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Handle(ref ValueType self, ValueType context);
+    public delegate void orig_Handle(ref ValueType self, ref ValueType context);
 
     /// <summary>
     /// A hook that never calls orig stops the original handling from running.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Handle(orig_Handle orig, ref ValueType self, ValueType context);
+    public delegate void hook_Handle(orig_Handle orig, ref ValueType self, ref ValueType context);
 
     public static event hook_Serialize Serialize
     {

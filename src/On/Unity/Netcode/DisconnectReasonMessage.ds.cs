@@ -74,13 +74,13 @@ namespace On.Unity.Netcode {
         /// hook_ Delegate for Unity.Netcode.DisconnectReasonMessage.Deserialize, use with on_ and On.-style on orig_.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Deserialize(orig_Deserialize orig, ref System.ValueType self, global::Unity.Netcode.FastBufferReader reader, System.ValueType context, int receivedMessageVersion);
+        public delegate bool hook_Deserialize(orig_Deserialize orig, ref System.ValueType self, global::Unity.Netcode.FastBufferReader reader, ref System.ValueType context, int receivedMessageVersion);
 
         /// <summary>
         /// hook_ Delegate for Unity.Netcode.DisconnectReasonMessage.Handle, use with on_ and On.-style on orig_.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Handle(orig_Handle orig, ref System.ValueType self, System.ValueType context);
+        public delegate void hook_Handle(orig_Handle orig, ref System.ValueType self, ref System.ValueType context);
 
         /// <summary>
         /// orig_ Delegate for Unity.Netcode.DisconnectReasonMessage.Serialize, use with hook_.
@@ -92,12 +92,12 @@ namespace On.Unity.Netcode {
         /// orig_ Delegate for Unity.Netcode.DisconnectReasonMessage.Deserialize, use with hook_.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Deserialize(ref System.ValueType self, global::Unity.Netcode.FastBufferReader reader, System.ValueType context, int receivedMessageVersion);
+        public delegate bool orig_Deserialize(ref System.ValueType self, global::Unity.Netcode.FastBufferReader reader, ref System.ValueType context, int receivedMessageVersion);
 
         /// <summary>
         /// orig_ Delegate for Unity.Netcode.DisconnectReasonMessage.Handle, use with hook_.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Handle(ref System.ValueType self, System.ValueType context);
+        public delegate void orig_Handle(ref System.ValueType self, ref System.ValueType context);
     }
 }

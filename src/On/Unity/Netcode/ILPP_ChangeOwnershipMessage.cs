@@ -18,16 +18,14 @@ namespace On.Unity.Netcode {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Serialize(ref global::System.ValueType self, global::Unity.Netcode.FastBufferWriter writer, int targetVersion);
         /// <summary>
-        /// context is typed ValueType here while the real method takes NetworkContext by reference;
-        /// a hook receives it boxed, so changes to the box are not shown to flow back to the
-        /// caller.
+        /// context is typed ValueType here and, as in the real method, passed by reference, so a
+        /// context that a hook assigns reaches the caller.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_Deserialize(ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, global::System.ValueType context, int receivedMessageVersion);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_Deserialize(ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, ref global::System.ValueType context, int receivedMessageVersion);
         /// <summary>
-        /// Handle gets the same boxed context, so a hook should read it as NetworkContext rather
-        /// than assume a by-reference copy.
+        /// Handle gets the context in the same form, so a hook should read it as NetworkContext.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Handle(ref global::System.ValueType self, global::System.ValueType context);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Handle(ref global::System.ValueType self, ref global::System.ValueType context);
         
         /// <summary>Replace the Serialize method.</summary>
         public static event hook_Serialize Serialize {  // Event
@@ -68,7 +66,7 @@ namespace On.Unity.Netcode {
         /// <summary>Delegate type which matches the method.</summary>
         /// <param name="orig">The original method.</param>
         /// <param name="self">The hooked object. Available for non-static methods.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_Deserialize(orig_Deserialize orig, ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, global::System.ValueType context, int receivedMessageVersion);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_Deserialize(orig_Deserialize orig, ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, ref global::System.ValueType context, int receivedMessageVersion);
 
         /// <summary>Replace the Handle method.</summary>
         public static event hook_Handle Handle {  // Event
@@ -88,7 +86,7 @@ namespace On.Unity.Netcode {
         /// <summary>Delegate type which matches the method.</summary>
         /// <param name="orig">The original method.</param>
         /// <param name="self">The hooked object. Available for non-static methods.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Handle(orig_Handle orig, ref global::System.ValueType self, global::System.ValueType context);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Handle(orig_Handle orig, ref global::System.ValueType self, ref global::System.ValueType context);
 
 
         

@@ -18,14 +18,14 @@ namespace On.Unity.Netcode {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Serialize(ref global::System.ValueType self, global::Unity.Netcode.FastBufferWriter writer, int targetVersion);
         /// <summary>
-        /// context arrives boxed as ValueType, though the target takes NetworkContext by reference;
-        /// a hook should not count on writes to it reaching the caller.
+        /// context arrives by reference as ValueType, as the target takes NetworkContext by
+        /// reference; a context that a hook assigns reaches the caller.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_Deserialize(ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, global::System.ValueType context, int receivedMessageVersion);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_Deserialize(ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, ref global::System.ValueType context, int receivedMessageVersion);
         /// <summary>
-        /// Handle receives the same boxed context form as Deserialize.
+        /// Handle receives the context in the same form as Deserialize.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Handle(ref global::System.ValueType self, global::System.ValueType context);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Handle(ref global::System.ValueType self, ref global::System.ValueType context);
         
         /// <summary>Replace the Serialize method.</summary>
         public static event hook_Serialize Serialize {  // Event
@@ -63,7 +63,7 @@ namespace On.Unity.Netcode {
         /// <summary>Delegate type which matches the method.</summary>
         /// <param name="orig">The original method.</param>
         /// <param name="self">The hooked object. Available for non-static methods.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_Deserialize(orig_Deserialize orig, ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, global::System.ValueType context, int receivedMessageVersion);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_Deserialize(orig_Deserialize orig, ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, ref global::System.ValueType context, int receivedMessageVersion);
 
         /// <summary>Replace the Handle method.</summary>
         public static event hook_Handle Handle {  // Event
@@ -82,7 +82,7 @@ namespace On.Unity.Netcode {
         /// <summary>Delegate type which matches the method.</summary>
         /// <param name="orig">The original method.</param>
         /// <param name="self">The hooked object. Available for non-static methods.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Handle(orig_Handle orig, ref global::System.ValueType self, global::System.ValueType context);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Handle(orig_Handle orig, ref global::System.ValueType self, ref global::System.ValueType context);
 
 
         

@@ -544,14 +544,13 @@ namespace On.Unity.Netcode {
             }
         }
         /// <summary>
-        /// The target takes NetworkContext by reference, yet this delegate passes it boxed as
-        /// ValueType; a hook that changes fields of context works on the boxed value, so the change
-        /// is not assumed to reach the caller's variable.
+        /// The target takes NetworkContext by reference, and this delegate passes it by reference as
+        /// ValueType; a context that a hook assigns reaches the caller's variable.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_OnVerifyCanReceive(object self, ulong senderId, global::System.Type messageType, global::Unity.Netcode.FastBufferReader messageContent, global::System.ValueType context);
+        public delegate bool orig_OnVerifyCanReceive(object self, ulong senderId, global::System.Type messageType, global::Unity.Netcode.FastBufferReader messageContent, ref global::System.ValueType context);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_OnVerifyCanReceive(orig_OnVerifyCanReceive orig, object self, ulong senderId, global::System.Type messageType, global::Unity.Netcode.FastBufferReader messageContent, global::System.ValueType context);
+        public delegate bool hook_OnVerifyCanReceive(orig_OnVerifyCanReceive orig, object self, ulong senderId, global::System.Type messageType, global::Unity.Netcode.FastBufferReader messageContent, ref global::System.ValueType context);
     }
 }
 #pragma warning restore CS0108

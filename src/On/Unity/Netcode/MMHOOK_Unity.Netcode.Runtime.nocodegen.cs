@@ -153,13 +153,13 @@ namespace On.Unity.Netcode
         public delegate void hook_SpawnNetworkObjectLocallyCommon(orig_SpawnNetworkObjectLocallyCommon orig, global::Unity.Netcode.NetworkSpawnManager self, global::Unity.Netcode.NetworkObject networkObject, ulong networkId, bool sceneObject, bool playerObject, ulong ownerClientId, bool destroyWithScene);
         /// <summary>
         /// Target parameter two is "in"/ref NetworkObject.SceneObject, so its lookup uses
-        /// SceneObject.MakeByRefType(). The In attribute here mirrors that. The value still arrives
-        /// as a boxed ValueType and must be cast before use.
+        /// SceneObject.MakeByRefType(). The In attribute here mirrors that. The value arrives by
+        /// reference as a ValueType and must be cast before use.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SpawnNetworkObjectLocally_NetworkObject_refSceneObject_bool(global::Unity.Netcode.NetworkSpawnManager self, global::Unity.Netcode.NetworkObject networkObject, [global::System.Runtime.InteropServices.In] System.ValueType sceneObject, bool destroyWithScene);
+        public delegate void orig_SpawnNetworkObjectLocally_NetworkObject_refSceneObject_bool(global::Unity.Netcode.NetworkSpawnManager self, global::Unity.Netcode.NetworkObject networkObject, [global::System.Runtime.InteropServices.In] ref System.ValueType sceneObject, bool destroyWithScene);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SpawnNetworkObjectLocally_NetworkObject_refSceneObject_bool(orig_SpawnNetworkObjectLocally_NetworkObject_refSceneObject_bool orig, global::Unity.Netcode.NetworkSpawnManager self, global::Unity.Netcode.NetworkObject networkObject, [global::System.Runtime.InteropServices.In] System.ValueType sceneObject, bool destroyWithScene);
+        public delegate void hook_SpawnNetworkObjectLocally_NetworkObject_refSceneObject_bool(orig_SpawnNetworkObjectLocally_NetworkObject_refSceneObject_bool orig, global::Unity.Netcode.NetworkSpawnManager self, global::Unity.Netcode.NetworkObject networkObject, [global::System.Runtime.InteropServices.In] ref System.ValueType sceneObject, bool destroyWithScene);
         /// <summary>
         /// This name carries the full parameter list as a suffix because SpawnNetworkObjectLocally
         /// has two overloads and each needs its own delegate and event name.

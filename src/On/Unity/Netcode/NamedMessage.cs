@@ -19,25 +19,25 @@ public static class NamedMessage
     public delegate void hook_Serialize(orig_Serialize orig, ref ValueType self, global::Unity.Netcode.FastBufferWriter writer, int targetVersion);
 
     /// <summary>
-    /// The context is boxed as ValueType while the real parameter is a by-ref NetworkContext.
+    /// The context is a by-ref ValueType, as the real parameter is a by-ref NetworkContext.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_Deserialize(ref ValueType self, global::Unity.Netcode.FastBufferReader reader, ValueType context, int receivedMessageVersion);
+    public delegate bool orig_Deserialize(ref ValueType self, global::Unity.Netcode.FastBufferReader reader, ref ValueType context, int receivedMessageVersion);
 
     /// <summary>
     /// Returning false without calling orig marks the read as failed and skips the original code.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_Deserialize(orig_Deserialize orig, ref ValueType self, global::Unity.Netcode.FastBufferReader reader, ValueType context, int receivedMessageVersion);
+    public delegate bool hook_Deserialize(orig_Deserialize orig, ref ValueType self, global::Unity.Netcode.FastBufferReader reader, ref ValueType context, int receivedMessageVersion);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Handle(ref ValueType self, ValueType context);
+    public delegate void orig_Handle(ref ValueType self, ref ValueType context);
 
     /// <summary>
     /// Skipping orig in a hook stops the built-in handling of the named message.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Handle(orig_Handle orig, ref ValueType self, ValueType context);
+    public delegate void hook_Handle(orig_Handle orig, ref ValueType self, ref ValueType context);
 
     public static event hook_Serialize Serialize
     {

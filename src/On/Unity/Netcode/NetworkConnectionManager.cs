@@ -31,10 +31,10 @@ namespace On.Unity.Netcode {
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator hook_ApprovalTimeout(orig_ApprovalTimeout orig, global::Unity.Netcode.NetworkConnectionManager self, ulong clientId);
         /// <summary>
         /// Both parameters are typed ValueType because the target takes ConnectionRequestMessage
-        /// and NetworkContext by reference. The values arrive boxed, so changes to the boxed copies
-        /// are not seen through this signature unless they are written back to the original.
+        /// and NetworkContext by reference. Both are passed by reference, so a value that a hook
+        /// assigns reaches the caller.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ApproveConnection(orig_ApproveConnection orig, global::Unity.Netcode.NetworkConnectionManager self, ValueType connectionRequestMessage, ValueType context);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ApproveConnection(orig_ApproveConnection orig, global::Unity.Netcode.NetworkConnectionManager self, ref ValueType connectionRequestMessage, ref ValueType context);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ApprovedPlayerSpawn(orig_ApprovedPlayerSpawn orig, global::Unity.Netcode.NetworkConnectionManager self, ulong clientId, uint playerPrefabHash);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate ulong hook_ClientIdToTransportId(orig_ClientIdToTransportId orig, global::Unity.Netcode.NetworkConnectionManager self, ulong clientId);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ConnectEventHandler(orig_ConnectEventHandler orig, global::Unity.Netcode.NetworkConnectionManager self, ulong transportClientId);
@@ -80,7 +80,7 @@ namespace On.Unity.Netcode {
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::Unity.Netcode.NetworkClient orig_AddClient(global::Unity.Netcode.NetworkConnectionManager self, ulong clientId);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_AddPendingClient(global::Unity.Netcode.NetworkConnectionManager self, ulong clientId);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerator orig_ApprovalTimeout(global::Unity.Netcode.NetworkConnectionManager self, ulong clientId);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ApproveConnection(global::Unity.Netcode.NetworkConnectionManager self, ValueType connectionRequestMessage, ValueType context);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ApproveConnection(global::Unity.Netcode.NetworkConnectionManager self, ref ValueType connectionRequestMessage, ref ValueType context);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ApprovedPlayerSpawn(global::Unity.Netcode.NetworkConnectionManager self, ulong clientId, uint playerPrefabHash);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate ulong orig_ClientIdToTransportId(global::Unity.Netcode.NetworkConnectionManager self, ulong clientId);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ConnectEventHandler(global::Unity.Netcode.NetworkConnectionManager self, ulong transportClientId);
@@ -269,8 +269,8 @@ namespace On.Unity.Netcode {
         }
         public static event hook_ApproveConnection ApproveConnection {
             add {
-                // Both types are by-ref, matching the target. The hook delegate still declares
-                // them as ValueType, so the value crosses the detour boxed.
+                // Both types are by-ref, matching the target. The hook delegate declares them as
+                // ValueType by reference, so the value crosses the detour boxed.
                 HookEndpointManager.Add(typeof(global::Unity.Netcode.NetworkConnectionManager).GetMethod("ApproveConnection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Unity.Netcode.ConnectionRequestMessage).MakeByRefType(), typeof(global::Unity.Netcode.NetworkContext).MakeByRefType() }, null), value);
             }
             remove {

@@ -259,16 +259,16 @@ namespace On.Unity.Netcode
         }
         /// <summary>
         /// In the reflected method the context is a by-reference NetworkContext, but in these
-        /// delegates it is typed as ValueType.
+        /// delegates it is typed as a by-ref ValueType.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_OnVerifyCanReceive(object self, ulong senderId, System.Type messageType, global::Unity.Netcode.FastBufferReader messageContent, ValueType context);
+        public delegate System.Boolean orig_OnVerifyCanReceive(object self, ulong senderId, System.Type messageType, global::Unity.Netcode.FastBufferReader messageContent, ref ValueType context);
         /// <summary>
         /// Like OnVerifyCanSend, this returns bool, and the hook's return value is what the caller
         /// gets.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate System.Boolean hook_OnVerifyCanReceive(orig_OnVerifyCanReceive orig, object self, ulong senderId, System.Type messageType, global::Unity.Netcode.FastBufferReader messageContent, ValueType context);
+        public delegate System.Boolean hook_OnVerifyCanReceive(orig_OnVerifyCanReceive orig, object self, ulong senderId, System.Type messageType, global::Unity.Netcode.FastBufferReader messageContent, ref ValueType context);
         /// <summary>
         /// Event <see cref="OnVerifyCanReceive"/> wraps calls to the original NetworkManagerHooks.OnVerifyCanReceive.
         /// </summary>

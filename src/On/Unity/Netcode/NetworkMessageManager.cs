@@ -118,9 +118,9 @@ namespace On.Unity.Netcode
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CanReceive(object self, ulong clientId, global::System.Type messageType, global::Unity.Netcode.FastBufferReader messageContent, global::System.ValueType context);
+        public delegate bool orig_CanReceive(object self, ulong clientId, global::System.Type messageType, global::Unity.Netcode.FastBufferReader messageContent, ref global::System.ValueType context);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanReceive(orig_CanReceive orig, object self, ulong clientId, global::System.Type messageType, global::Unity.Netcode.FastBufferReader messageContent, global::System.ValueType context);
+        public delegate bool hook_CanReceive(orig_CanReceive orig, object self, ulong clientId, global::System.Type messageType, global::Unity.Netcode.FastBufferReader messageContent, ref global::System.ValueType context);
         public static event hook_CanReceive CanReceive
         {
             add { HookEndpointManager.Add<hook_CanReceive>(typeof(global::Unity.Netcode.NetworkMessageManager).GetMethod("CanReceive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(ulong), typeof(global::System.Type), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.NetworkContext).MakeByRefType() }, null), value); }
@@ -158,9 +158,9 @@ namespace On.Unity.Netcode
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_HandleMessage(object self, global::System.ValueType header, global::Unity.Netcode.FastBufferReader reader, ulong senderId, float timestamp, int serializedHeaderSize);
+        public delegate void orig_HandleMessage(object self, ref global::System.ValueType header, global::Unity.Netcode.FastBufferReader reader, ulong senderId, float timestamp, int serializedHeaderSize);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_HandleMessage(orig_HandleMessage orig, object self, global::System.ValueType header, global::Unity.Netcode.FastBufferReader reader, ulong senderId, float timestamp, int serializedHeaderSize);
+        public delegate void hook_HandleMessage(orig_HandleMessage orig, object self, ref global::System.ValueType header, global::Unity.Netcode.FastBufferReader reader, ulong senderId, float timestamp, int serializedHeaderSize);
         public static event hook_HandleMessage HandleMessage
         {
             add { HookEndpointManager.Add<hook_HandleMessage>(typeof(global::Unity.Netcode.NetworkMessageManager).GetMethod("HandleMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Unity.Netcode.NetworkMessageHeader).MakeByRefType(), typeof(global::Unity.Netcode.FastBufferReader), typeof(ulong), typeof(float), typeof(int) }, null), value); }

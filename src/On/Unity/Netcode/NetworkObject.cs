@@ -428,9 +428,9 @@ namespace On.Unity.Netcode
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Netcode.NetworkObject orig_AddSceneObject(global::System.ValueType sceneObject, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.NetworkManager networkManager);
+        public delegate global::Unity.Netcode.NetworkObject orig_AddSceneObject(ref global::System.ValueType sceneObject, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.NetworkManager networkManager);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Unity.Netcode.NetworkObject hook_AddSceneObject(orig_AddSceneObject orig, global::System.ValueType sceneObject, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.NetworkManager networkManager);
+        public delegate global::Unity.Netcode.NetworkObject hook_AddSceneObject(orig_AddSceneObject orig, ref global::System.ValueType sceneObject, global::Unity.Netcode.FastBufferReader reader, global::Unity.Netcode.NetworkManager networkManager);
         public static event hook_AddSceneObject AddSceneObject
         {
             add { HookEndpointManager.Add<hook_AddSceneObject>(typeof(global::Unity.Netcode.NetworkObject).GetMethod("AddSceneObject", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Unity.Netcode.NetworkObject.SceneObject).MakeByRefType(), typeof(global::Unity.Netcode.FastBufferReader), typeof(global::Unity.Netcode.NetworkManager) }, null), value); }

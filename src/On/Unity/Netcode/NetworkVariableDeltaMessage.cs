@@ -113,14 +113,14 @@ namespace On.Unity.Netcode {
       int targetVersion);
 
     /// <summary>
-    /// The context is declared here as a plain ValueType even though the target takes it by
+    /// The context is declared here as a ValueType passed by reference, as the target takes it by
     /// reference; handlers should treat it as boxed.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_Deserialize(
       ref ValueType self, 
       global::Unity.Netcode.FastBufferReader reader, 
-      ValueType context, 
+      ref ValueType context, 
       int receivedMessageVersion);
 
     /// <summary>
@@ -132,13 +132,13 @@ namespace On.Unity.Netcode {
       On.Unity.Netcode.NetworkVariableDeltaMessage.orig_Deserialize orig, 
       ref ValueType self, 
       global::Unity.Netcode.FastBufferReader reader, 
-      ValueType context, 
+      ref ValueType context, 
       int receivedMessageVersion);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_Handle(
       ref ValueType self, 
-      ValueType context);
+      ref ValueType context);
 
     /// <summary>
     /// A handler that never calls orig stops the original Handle from running.
@@ -147,6 +147,6 @@ namespace On.Unity.Netcode {
     public delegate void hook_Handle(
       On.Unity.Netcode.NetworkVariableDeltaMessage.orig_Handle orig, 
       ref ValueType self, 
-      ValueType context);
+      ref ValueType context);
   }
 }

@@ -20,9 +20,9 @@ namespace On.Unity.Netcode {
             }
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Deserialize(ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, global::System.ValueType context, int receivedMessageVersion);
+        public delegate bool orig_Deserialize(ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, ref global::System.ValueType context, int receivedMessageVersion);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Deserialize(orig_Deserialize orig, ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, global::System.ValueType context, int receivedMessageVersion);
+        public delegate bool hook_Deserialize(orig_Deserialize orig, ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, ref global::System.ValueType context, int receivedMessageVersion);
         public static event hook_Deserialize Deserialize {
             add {
                 // The context type is wrapped with MakeByRefType to match the by-reference
@@ -34,9 +34,9 @@ namespace On.Unity.Netcode {
             }
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Handle(ref global::System.ValueType self, global::System.ValueType context);
+        public delegate void orig_Handle(ref global::System.ValueType self, ref global::System.ValueType context);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Handle(orig_Handle orig, ref global::System.ValueType self, global::System.ValueType context);
+        public delegate void hook_Handle(orig_Handle orig, ref global::System.ValueType self, ref global::System.ValueType context);
         public static event hook_Handle Handle {
             add {
                 // The only parameter is a by-reference NetworkContext.

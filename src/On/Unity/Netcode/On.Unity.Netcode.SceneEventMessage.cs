@@ -18,9 +18,9 @@ namespace On.Unity.Netcode {
             }
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Deserialize(ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, global::System.ValueType context, int receivedMessageVersion);
+        public delegate bool orig_Deserialize(ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, ref global::System.ValueType context, int receivedMessageVersion);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Deserialize(orig_Deserialize orig, ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, global::System.ValueType context, int receivedMessageVersion);
+        public delegate bool hook_Deserialize(orig_Deserialize orig, ref global::System.ValueType self, global::Unity.Netcode.FastBufferReader reader, ref global::System.ValueType context, int receivedMessageVersion);
         public static event hook_Deserialize Deserialize {
             add {
                 // Only the context parameter is by reference, hence MakeByRefType on it alone.
@@ -31,9 +31,9 @@ namespace On.Unity.Netcode {
             }
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Handle(ref global::System.ValueType self, global::System.ValueType context);
+        public delegate void orig_Handle(ref global::System.ValueType self, ref global::System.ValueType context);
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Handle(orig_Handle orig, ref global::System.ValueType self, global::System.ValueType context);
+        public delegate void hook_Handle(orig_Handle orig, ref global::System.ValueType self, ref global::System.ValueType context);
         public static event hook_Handle Handle {
             add {
                 // The single by-reference NetworkContext identifies the Handle overload.

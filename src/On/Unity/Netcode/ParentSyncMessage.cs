@@ -114,7 +114,7 @@ namespace On.Unity.Netcode {
     public delegate bool orig_Deserialize(
       ref ValueType self, 
       global::Unity.Netcode.FastBufferReader reader, 
-      ValueType context, 
+      ref ValueType context, 
       int receivedMessageVersion);
 
     /// <summary>
@@ -125,13 +125,13 @@ namespace On.Unity.Netcode {
       On.Unity.Netcode.ParentSyncMessage.orig_Deserialize orig, 
       ref ValueType self, 
       global::Unity.Netcode.FastBufferReader reader, 
-      ValueType context, 
+      ref ValueType context, 
       int receivedMessageVersion);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_Handle(
       ref ValueType self, 
-      ValueType context);
+      ref ValueType context);
 
     /// <summary>
     /// Skipping orig stops the original handling.
@@ -140,6 +140,6 @@ namespace On.Unity.Netcode {
     public delegate void hook_Handle(
       On.Unity.Netcode.ParentSyncMessage.orig_Handle orig, 
       ref ValueType self, 
-      ValueType context);
+      ref ValueType context);
   }
 }

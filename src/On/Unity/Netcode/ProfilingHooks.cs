@@ -172,12 +172,12 @@ namespace On.Unity.Netcode {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnBeforeSendBatch(ProfilingHooks.orig_OnBeforeSendBatch orig, object self, ulong clientId, int messageCount, int batchSizeInBytes, global::Unity.Netcode.NetworkDelivery delivery);
         /// <summary>
-        /// The context arrives as System.ValueType, which means the NetworkContext struct is boxed
-        /// when passed; a handler must unbox or cast it to read fields and must pass it to orig in
-        /// the same form.
+        /// The context arrives as a by-ref System.ValueType, which means the NetworkContext struct
+        /// is boxed when passed; a handler must unbox or cast it to read fields and must pass it to
+        /// orig in the same form.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_OnVerifyCanReceive(ProfilingHooks.orig_OnVerifyCanReceive orig, object self, ulong senderId, global::System.Type messageType, global::Unity.Netcode.FastBufferReader messageContent, global::System.ValueType context);
+        public delegate bool hook_OnVerifyCanReceive(ProfilingHooks.orig_OnVerifyCanReceive orig, object self, ulong senderId, global::System.Type messageType, global::Unity.Netcode.FastBufferReader messageContent, ref global::System.ValueType context);
         /// <summary>
         /// Returning false without calling orig overrides the library's own answer on whether this
         /// message type may be sent to destinationId over the given delivery; returning orig's
@@ -212,12 +212,12 @@ namespace On.Unity.Netcode {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnBeforeSendBatch(object self, ulong clientId, int messageCount, int batchSizeInBytes, global::Unity.Netcode.NetworkDelivery delivery);
         /// <summary>
-        /// The by-ref context is carried as a boxed System.ValueType, so a change made to that box
-        /// is not the same as writing through a ref parameter; keep this signature in step with
+        /// The by-ref context is carried as a boxed System.ValueType by reference, so a box that a
+        /// handler assigns reaches the caller; keep this signature in step with
         /// hook_OnVerifyCanReceive.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_OnVerifyCanReceive(object self, ulong senderId, global::System.Type messageType, global::Unity.Netcode.FastBufferReader messageContent, global::System.ValueType context);
+        public delegate bool orig_OnVerifyCanReceive(object self, ulong senderId, global::System.Type messageType, global::Unity.Netcode.FastBufferReader messageContent, ref global::System.ValueType context);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_OnVerifyCanSend(object self, ulong destinationId, global::System.Type messageType, global::Unity.Netcode.NetworkDelivery delivery);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -98,20 +98,20 @@ namespace On.Unity.Netcode {
     }
 
     /// <summary>
-    /// Metadata appears as a boxed ValueType, while both writers stay by reference, so a handler
+    /// Metadata appears as a boxed ValueType; it and both writers stay by reference, so a handler
     /// can replace them.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_Serialize(
       ref global::Unity.Netcode.FastBufferWriter writer, 
-      ValueType metadata, 
+      ref ValueType metadata, 
       ref global::Unity.Netcode.FastBufferWriter payload);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_Serialize(
       On.Unity.Netcode.RpcMessageHelpers.orig_Serialize orig, 
       ref global::Unity.Netcode.FastBufferWriter writer, 
-      ValueType metadata, 
+      ref ValueType metadata, 
       ref global::Unity.Netcode.FastBufferWriter payload);
 
     /// <summary>
@@ -121,16 +121,16 @@ namespace On.Unity.Netcode {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_Deserialize(
       ref global::Unity.Netcode.FastBufferReader reader, 
-      ValueType context, 
-      ValueType metadata, 
+      ref ValueType context, 
+      ref ValueType metadata, 
       ref global::Unity.Netcode.FastBufferReader payload);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool hook_Deserialize(
       On.Unity.Netcode.RpcMessageHelpers.orig_Deserialize orig, 
       ref global::Unity.Netcode.FastBufferReader reader, 
-      ValueType context, 
-      ValueType metadata, 
+      ref ValueType context, 
+      ref ValueType metadata, 
       ref global::Unity.Netcode.FastBufferReader payload);
 
     /// <summary>
@@ -139,16 +139,16 @@ namespace On.Unity.Netcode {
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_Handle(
-      ValueType context, 
-      ValueType metadata, 
+      ref ValueType context, 
+      ref ValueType metadata, 
       ref global::Unity.Netcode.FastBufferReader payload, 
       ref __RpcParams rpcParams);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_Handle(
       On.Unity.Netcode.RpcMessageHelpers.orig_Handle orig, 
-      ValueType context, 
-      ValueType metadata, 
+      ref ValueType context, 
+      ref ValueType metadata, 
       ref global::Unity.Netcode.FastBufferReader payload, 
       ref __RpcParams rpcParams);
   }
