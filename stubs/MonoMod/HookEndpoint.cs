@@ -50,7 +50,7 @@ namespace MonoMod.RuntimeDetour.HookGen
         /// <summary>
         /// A hook is (orig, [self], args...) with the target's count, order and return type; each
         /// may be the target's own type, a type it converts to (object, ValueType), or an enum's
-        /// underlying integer. A by-ref target argument may also be taken as a plain ValueType.
+        /// underlying integer, by ref where the target's is by ref.
         /// </summary>
         public void CheckHook(Delegate hook)
         {

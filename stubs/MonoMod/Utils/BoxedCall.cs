@@ -14,16 +14,12 @@ namespace MonoMod.Utils
         /// <summary>
         /// Whether a hook may take a target's argument or return value of targetType as hookType:
         /// the same type, a type it converts to, or an enum's underlying integer; a by-ref target
-        /// argument by ref, or as a plain ValueType.
+        /// argument by ref.
         /// </summary>
         public static bool Fits(Type hookType, Type targetType)
         {
             if (targetType.IsByRef)
-            {
-                if (hookType.IsByRef)
-                    return FitsValue(hookType.GetElementType(), targetType.GetElementType());
-                return hookType == typeof(ValueType) && targetType.GetElementType().IsValueType;
-            }
+                return hookType.IsByRef && FitsValue(hookType.GetElementType(), targetType.GetElementType());
             return !hookType.IsByRef && FitsValue(hookType, targetType);
         }
 
