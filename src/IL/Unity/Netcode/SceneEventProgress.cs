@@ -95,12 +95,11 @@ namespace IL.Unity.Netcode
         /// assembly is rebuilt and the generated name changes, GetMethod returns null and the hook
         /// cannot attach.
         /// </summary>
-        public static event global::MonoMod.Cil.ILContext.Manipulator dq
+        public static event global::MonoMod.Cil.ILContext.Manipulator SetAsyncOperationCompleted
         {
-            // The type argument af and the event name dq are used as they stand. Only the
-            // reflected name and the AsyncOperation parameter tie this event to its target.
-            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.Netcode.SceneEventProgress.af>(typeof(global::Unity.Netcode.SceneEventProgress).GetMethod("<SetAsyncOperation>b__37_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.AsyncOperation) }, null), value); }
-            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.Netcode.SceneEventProgress.af>(typeof(global::Unity.Netcode.SceneEventProgress).GetMethod("<SetAsyncOperation>b__37_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.AsyncOperation) }, null), value); }
+            // Only the reflected name and the AsyncOperation parameter tie this event to its target.
+            add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Unity.Netcode.SceneEventProgress.hook_SetAsyncOperationCompleted>(typeof(global::Unity.Netcode.SceneEventProgress).GetMethod("<SetAsyncOperation>b__37_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.AsyncOperation) }, null), value); }
+            remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Unity.Netcode.SceneEventProgress.hook_SetAsyncOperationCompleted>(typeof(global::Unity.Netcode.SceneEventProgress).GetMethod("<SetAsyncOperation>b__37_0", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.AsyncOperation) }, null), value); }
         }
 
         /// <summary>

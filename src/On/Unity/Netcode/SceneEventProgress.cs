@@ -108,13 +108,13 @@ namespace On.Unity.Netcode
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_af(object self, global::UnityEngine.AsyncOperation asyncOperation);
+        public delegate void orig_SetAsyncOperationCompleted(object self, global::UnityEngine.AsyncOperation asyncOperation);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void af(orig_af orig, object self, global::UnityEngine.AsyncOperation asyncOperation);
-        public static event af dq
+        public delegate void hook_SetAsyncOperationCompleted(orig_SetAsyncOperationCompleted orig, object self, global::UnityEngine.AsyncOperation asyncOperation);
+        public static event hook_SetAsyncOperationCompleted SetAsyncOperationCompleted
         {
-            add { HookEndpointManager.Add<af>(typeof(global::Unity.Netcode.SceneEventProgress).GetMethod("<SetAsyncOperation>b__37_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.AsyncOperation) }, null), value); }
-            remove { HookEndpointManager.Remove<af>(typeof(global::Unity.Netcode.SceneEventProgress).GetMethod("<SetAsyncOperation>b__37_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.AsyncOperation) }, null), value); }
+            add { HookEndpointManager.Add<hook_SetAsyncOperationCompleted>(typeof(global::Unity.Netcode.SceneEventProgress).GetMethod("<SetAsyncOperation>b__37_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.AsyncOperation) }, null), value); }
+            remove { HookEndpointManager.Remove<hook_SetAsyncOperationCompleted>(typeof(global::Unity.Netcode.SceneEventProgress).GetMethod("<SetAsyncOperation>b__37_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::UnityEngine.AsyncOperation) }, null), value); }
         }
 
         /// <summary>On hooks for the internal delegate type SceneEventProgress.OnCompletedDelegate.</summary>
