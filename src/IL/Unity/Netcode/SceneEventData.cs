@@ -533,7 +533,7 @@ namespace IL.Unity.Netcode {
         /// character; if the type no longer declares an instance method with that name and that one
         /// parameter, GetMethod returns null.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator dn {
+        public static event MonoMod.Cil.ILContext.Manipulator AddDespawnedInSceneNetworkObjectsFilter {
             add {
                 // The remove accessor below must name the same hook type and the same lookup so
                 // that both calls address one endpoint.
